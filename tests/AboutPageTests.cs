@@ -31,7 +31,7 @@ public class AboutPageTests
     {
         var app = Start();
         var root = app.MainPage.Navigation.NavigationStack[0];
-        Program.Elements(Program.Top(app)).OfType<Button>().Single(b => b.Text == "Закрыть").SendClicked();
+        Program.Tap(app, "Закрыть");
         Assert.Equal(new[] { root }, app.MainPage.Navigation.NavigationStack);
     }
 }

@@ -17,12 +17,15 @@ namespace Host
             string line;
             while ((line = Console.ReadLine()) != null)
             {
-                Elements(Top(app)).OfType<Button>().FirstOrDefault(b => b.Text == line)?.SendClicked();
+                Tap(app, line);
                 Show(Top(app));
             }
         }
 
         public static Page Top(Application app) => app.MainPage.Navigation.NavigationStack.Last();
+
+        public static void Tap(Application app, string text) =>
+            Elements(Top(app)).OfType<Button>().FirstOrDefault(b => b.Text == text)?.SendClicked();
 
         public static IEnumerable<Element> Elements(Element element) =>
             new[] { element }.Concat(((IElementController)element).LogicalChildren.SelectMany(Elements));
